@@ -11,17 +11,17 @@ namespace BelnoZo.Business
 		{
 			return _instance;
 		}
-		public void logOn (string nmsa, string account)
+		public void logOn (string workspace, string account)
 		{
-			if (!_accounts.ContainsKey (nmsa))
-				_accounts [nmsa] = new List<string> ();
-			if (!_accounts [nmsa].Contains (account))
-				_accounts [nmsa].Add (account);
+			if (!_accounts.ContainsKey (workspace))
+				_accounts [workspace] = new List<string> ();
+			if (!_accounts [workspace].Contains (account))
+				_accounts [workspace].Add (account);
 		}
-		public List<string> getAllLoggedOnAccountStringsByWorkspaceName (string nmsa)
+		public List<string> getAllLoggedOnAccountStringsByWorkspaceName (string workspace)
 		{
 			List<string> accounts;
-			return _accounts.TryGetValue (nmsa, out accounts) ? new List<string> (accounts) : new List<string> ();
+			return _accounts.TryGetValue (workspace, out accounts) ? new List<string> (accounts) : new List<string> ();
 		}
 	}
 }
